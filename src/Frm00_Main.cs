@@ -57,7 +57,7 @@ namespace ELVABEX
 		}   // Btn04_Click
 
 		private void Btn05_Click(object sender, EventArgs e) {
-			Frm051_CollIpDirs Frm05 = new Frm051_CollIpDirs(strFormHeader);
+			Frm111_CollIpDirs Frm05 = new Frm111_CollIpDirs(strFormHeader);
 			Frm05.ShowDialog(this);
 			Frm05.Dispose();
 		}

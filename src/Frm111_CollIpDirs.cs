@@ -163,7 +163,7 @@ namespace ELVABEX
             if (thisDirNo == 7) strDirName = Btn07.Text.Trim();
             if (thisDirNo == 8) strDirName = Btn08.Text.Trim();
 
-            Frm112_QueryIpDirs f112 = new Frm112_QueryIpDirs(this.Text, strDirName);
+            Frm052_QueryIpDirs f112 = new Frm052_QueryIpDirs(this.Text, strDirName);
             // ShowDialog does not dispose a form, so the explicit Dispose below releases it once
             // the dialog closes.
             f112.ShowDialog(this);

@@ -1,0 +1,4 @@
+using Xunit;
+
+// every window shares one display
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
