@@ -25,15 +25,13 @@ public partial class Frm052_QueryIpDirs : Form {
 	// BtnSearch_Click: lists the files of the folder and its subfolders that match the name
 	//--------------------------------------------------
 	private void BtnSearch_Click(object sender, EventArgs e) {
-		string strName = txtFileName.Text.Trim();
-		if (strName.Length == 0) {
+		string strText = txtFileName.Text.Trim();
+		if (strText.Length == 0) {
 			MessageBox.Show("Please enter a file name to search for.", "Err052-01", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			return;
 		}
 		// a name without wildcards finds every file whose name contains it
-		if (strName.IndexOfAny(new[] { '*', '?' }) < 0) {
-			strName = "*" + strName + "*";
-		}
+		string strName = strText.IndexOfAny(new[] { '*', '?' }) < 0 ? "*" + strText + "*" : strText;
 		var files = Directory.GetFiles(_dirName, strName, SearchOption.AllDirectories);
 		Array.Sort(files, StringComparer.Ordinal);
 		// clear the rows from any prior searches
@@ -48,7 +46,7 @@ public partial class Frm052_QueryIpDirs : Form {
 			DGV1.Rows.Add(fi.Name, fi.DirectoryName, lngKB.ToString("###,##0"), fi.LastWriteTime);
 		}
 		lblMsg.Text = files.Length + " files found.";
-		Utility.Log("Search for " + txtFileName.Text.Trim() + " in " + _dirName + ": " + files.Length + " files found.");
+		Utility.Log("Search for " + strText + " in " + _dirName + ": " + files.Length + " files found.");
 	}
 	//--------------------------------------------------
 	// BtnReturn_Click
