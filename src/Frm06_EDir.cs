@@ -167,7 +167,7 @@ public partial class Frm06_EDir : Form {
 		DGV1.Columns[3].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
 		DGV1.Columns[4].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
 		// set row height
-		DGV1.RowTemplate.Height = 20;
+		DGV1.RowTemplate.Height = 24;
 		// set column width
 		DGV1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
 		// set to select one cell at a time

@@ -34,6 +34,9 @@ public class MenuTests {
 			Ui.FromMenu("Btn06", ("Frm06_EDir", f => {
 				Ui.Click(f, "BtnStart");
 				rows = Ui.Grid(f);
+				var grid = Ui.Get<DataGridView>(f, "DGV1");
+				// Mono draws no cell text in a row less than 5 pixels taller than the font
+				Assert.True(grid.Rows[0].Height >= grid.DefaultCellStyle.Font.Height + 5);
 				Ui.Click(f, "BtnExit");
 			}));
 			// name, subdirs, files, KB, Pct: 1,536 bytes round up to 2 KB, 3,583 bytes down to 3 KB
