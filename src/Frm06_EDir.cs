@@ -27,6 +27,8 @@ public partial class Frm06_EDir : Form {
 	private long lngTotMB;
 	private WorkRecT WorkRec;
 	private readonly List<WorkRecT> WorkArrayList = new List<WorkRecT>();
+	// one grid font for the form, so each run does not make another
+	private readonly Font GridFont = new Font("Microsoft Sans Serif", 10);
 	// Frm06_EDir constructor   
 	public Frm06_EDir(string input) {
 		InitializeComponent();
@@ -48,6 +50,10 @@ public partial class Frm06_EDir : Form {
 	// BtnStart_Click    
 	//--------------------------------------------------
 	private void BtnStart_Click(object sender, EventArgs e) {
+		if (!Directory.Exists(lblCurrDir.Text)) {
+			MessageBox.Show("Directory " + lblCurrDir.Text + " does not exist.", "Err06-01", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			return;
+		}
 		// disable Start and change color to red
 		BtnStart.Enabled = false;
 		BtnStart.BackColor = Color.Red;
@@ -59,16 +65,22 @@ public partial class Frm06_EDir : Form {
 		WorkArrayList.Clear();
 		intDirectories = 0;
 		intNumFiles = 0;
-		// get the files for the current dir
-		GetFiles1(lblCurrDir.Text);
-		// get subdirs for the current dir
-		var strCurrDirs = Directory.GetDirectories(lblCurrDir.Text)
-							.Select(d => new DirectoryInfo(d).Name);
-		foreach (var dir in strCurrDirs) {
-			// Only the folder name was kept above, so the full path is rebuilt from the selected
-			// folder.
-			string fullPath = Path.Combine(lblCurrDir.Text, dir);
-			GetDirs1(fullPath);
+		try {
+			// get the files for the current dir
+			GetFiles1(lblCurrDir.Text);
+			// get subdirs for the current dir
+			var strCurrDirs = Directory.GetDirectories(lblCurrDir.Text)
+								.Select(d => new DirectoryInfo(d).Name);
+			foreach (var dir in strCurrDirs) {
+				// Only the folder name was kept above, so the full path is rebuilt from the selected
+				// folder.
+				string fullPath = Path.Combine(lblCurrDir.Text, dir);
+				GetDirs1(fullPath);
+			}
+		} catch (UnauthorizedAccessException ex) {
+			// a folder that may not be read ends the scan; its partial rows are dropped
+			WorkArrayList.Clear();
+			MessageBox.Show(ex.Message, "Err06-02", MessageBoxButtons.OK, MessageBoxIcon.Error);
 		}
 		// re-enable Start
 		BtnStart.Enabled = true;
@@ -173,7 +185,7 @@ public partial class Frm06_EDir : Form {
 		// set to select one cell at a time
 		DGV1.MultiSelect = false;
 		// set Grid font
-		DGV1.DefaultCellStyle.Font = new Font("Microsoft Sans Serif", 10);
+		DGV1.DefaultCellStyle.Font = GridFont;
 		TotSubDirs = 0;
 		TotFiles = 0;
 		lngTotMB = 0;
@@ -224,8 +236,8 @@ public partial class Frm06_EDir : Form {
 			work = WorkArrayList[i];
 			// Share of the total as a percentage: bytes * 100 / (total KB * 1024). For example, a
 			// row of 1,048,576 bytes against a 4,096 KB total gives 1048576 * 100 / 4096 / 1024 =
-			// 25.00.
-			work.wr_pct = work.wr_bytes * 100.0d / lngTotMB / 1024.0d;
+			// 25.00. A total of 0 KB gives 0.00.
+			work.wr_pct = lngTotMB == 0 ? 0 : work.wr_bytes * 100.0d / lngTotMB / 1024.0d;
 			// Shown with two decimal places.
 			DGV1.Rows[i].Cells[4].Value = work.wr_pct.ToString("F2");
 		}
